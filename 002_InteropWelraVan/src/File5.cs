@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace WelraVan
+{
+	[ComImport]
+	[TypeLibType((short)4240)]
+	[InterfaceType((short)2)]
+	[Guid("FB61A321-851B-4378-9EDF-F3CBEDCA4339")]
+	public interface __xnTimer
+	{
+		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+		[DispId(1)]
+		void OnTimer();
+	}
+}

@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace WelraVan
+{
+	[Guid("9951CAF5-50FB-4B83-A064-43DE49534AB5")]
+	public enum EShowHelpWindowPos
+	{
+		SW_HIDE = 0,
+		SW_MAXIMIZE = 3,
+		SW_MINIMIZE = 6,
+		SW_SHOW = 5,
+		SW_SHOWMAXIMIZED = 3,
+		SW_SHOWMINIMIZED = 2,
+		SW_SHOWMINNOACTIVE = 7,
+		SW_SHOWNA = 8,
+		SW_SHOWNOACTIVATE = 4,
+		SW_SHOWNORMAL = 1
+	}
+}
