@@ -64,6 +64,33 @@ namespace ConceptComTimeSurvey
             GC.SuppressFinalize(this);
         }
 
+        public void Finalize()
+        {
+            try
+            {
+                Monitor.Enter(this);
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (__cptTimeSurveyQty_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        this.m_aEventSinkHelpers.Clear();
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         private void Init()
         {
             IConnectionPoint ppCP = null;
@@ -126,6 +153,7 @@ namespace ConceptComTimeSurvey
         void ChangeRilRight();
     }
 
+    [ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider))]
     public interface __cptTimeSurveyQty_Event
     {
         void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler handler);
@@ -235,5 +263,34 @@ namespace ConceptComTimeSurvey
     {
         [DispId(0x6003000a), MethodImpl(MethodImplOptions.InternalCall)]
         void RestoreOriginal();
+    }
+
+    [ComImport, Guid("8F618585-D66A-461A-B32B-B921D013270A")]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs
+    {
+    }
+
+    [ComImport, Guid("3B7C48EE-3E6D-411E-A52A-EC19CF7E15A0")]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj
+    {
+    }
+
+    [ComImport, Guid("A1C3024A-835B-4EF7-A1D3-F3B0A519FD44")]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets
+    {
+    }
+
+    public enum xn_eTimeSurveyProductionSheets
+    {
+    }
+
+    public enum xn_eWriteAndCheckRollBacks
+    {
+        eRollBackOnError
+    }
+
+    public enum xn_eTimeSurveyModes
+    {
+        eSurveyModeProduction
     }
 }

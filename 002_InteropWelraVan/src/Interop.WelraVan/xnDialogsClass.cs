@@ -113,5 +113,47 @@ namespace WelraVan
         [DispId(1610809406)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string xnFormatFileName([In] [MarshalAs(UnmanagedType.BStr)] string sFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void add_WMCommand(__xnDialogs_WMCommandEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void remove_WMCommand(__xnDialogs_WMCommandEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void add_InitDialog(__xnDialogs_InitDialogEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void remove_InitDialog(__xnDialogs_InitDialogEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void add_FileChange(__xnDialogs_FileChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void remove_FileChange(__xnDialogs_FileChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void add_FolderChange(__xnDialogs_FolderChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void remove_FolderChange(__xnDialogs_FolderChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void add_DialogOK(__xnDialogs_DialogOKEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void remove_DialogOK(__xnDialogs_DialogOKEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void add_TypeChange(__xnDialogs_TypeChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void remove_TypeChange(__xnDialogs_TypeChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void add_DialogClose(__xnDialogs_DialogCloseEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void remove_DialogClose(__xnDialogs_DialogCloseEventHandler handler);
     }
 }
