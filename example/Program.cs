@@ -12,9 +12,10 @@ internal static class Program
         __xnDialogs_Event dialogs = dialogServer.Connect<__xnDialogs_Event>();
         dialogs.add_InitDialog(hDlg => Console.WriteLine("InitDialog handler received hDlg " + hDlg));
         dialogs.add_DialogOK((ref bool bCancel) => { Console.WriteLine("DialogOK handler received bCancel " + bCancel + " and sets it"); bCancel = true; });
+        ConnectionPoint dialogPoint = dialogServer.PointOf(typeof(__xnDialogs));
         bool cancel = false;
-        dialogServer.PointOf(typeof(__xnDialogs)).Fire<__xnDialogs>(sink => sink.InitDialog(42));
-        dialogServer.PointOf(typeof(__xnDialogs)).Fire<__xnDialogs>(sink => sink.DialogOK(ref cancel));
+        dialogPoint.Fire<__xnDialogs>(sink => sink.InitDialog(42));
+        dialogPoint.Fire<__xnDialogs>(sink => sink.DialogOK(ref cancel));
         Console.WriteLine("The dialog server got bCancel back as " + cancel);
 
         Server timerServer = new Server(typeof(__xnTimer));

@@ -11,6 +11,11 @@ namespace ComServer
 {
     public sealed class Server : IConnectionPointContainer
     {
+        internal static COMException NoConnection()
+        {
+            return new COMException("CONNECT_E_NOCONNECTION", unchecked((int)0x80040200));
+        }
+
         private readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
 
         public Server(params Type[] sourceInterfaces)
@@ -31,7 +36,7 @@ namespace ComServer
             ConnectionPoint point;
             if (!points.TryGetValue(riid, out point))
             {
-                throw new COMException("CONNECT_E_NOCONNECTION", unchecked((int)0x80040200));
+                throw NoConnection();
             }
             ppCP = point;
         }
@@ -70,7 +75,7 @@ namespace ComServer
         {
             if (!sinks.Remove(dwCookie))
             {
-                throw new COMException("CONNECT_E_NOCONNECTION", unchecked((int)0x80040200));
+                throw Server.NoConnection();
             }
         }
 
