@@ -146,7 +146,7 @@ namespace ConceptComTimeSurvey
         }
     }
 
-    [ComImport, TypeLibType((short)0x1090), InterfaceType((short)2), Guid("1C8013D6-283B-46C6-9687-817CABD716A0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("1C8013D6-283B-46C6-9687-817CABD716A0")]
     public interface __cptTimeSurveyQty
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -163,7 +163,7 @@ namespace ConceptComTimeSurvey
     [ComVisible(false)]
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
 
-    [ComImport, Guid("B146FA7B-92B4-4D78-990B-E5F6C3768A78"), TypeLibType((short)0x10d0), ComConversionLoss]
+    [ComImport, Guid("B146FA7B-92B4-4D78-990B-E5F6C3768A78"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComConversionLoss]
     public interface _cptTimeSurvey
     {
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -219,14 +219,14 @@ namespace ConceptComTimeSurvey
         string GetTable([In, MarshalAs(UnmanagedType.BStr)] string sTable, [In, MarshalAs(UnmanagedType.BStr)] string sFirm, [In, Out, DefaultParameterValue(true), Optional] ref bool bAddSpaces);
     }
 
-    [ComImport, TypeLibType((short)0x10d0), Guid("814F558A-A0E7-447E-94D2-CEC63C6029C6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("814F558A-A0E7-447E-94D2-CEC63C6029C6")]
     public interface _cptTimeSurveyDet
     {
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]
         void ResetSurveyID();
     }
 
-    [Guid("A1C3024A-835B-4EF7-A1D3-F3B0A519FD44"), ComImport, TypeLibType((short)0x10d0)]
+    [Guid("A1C3024A-835B-4EF7-A1D3-F3B0A519FD44"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyDets
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)]
@@ -235,15 +235,15 @@ namespace ConceptComTimeSurvey
         void RestoreOriginalQuantities([In] bool bRestoreChildren = true);
     }
 
-    [TypeLibType((short)0x10d0), ComImport, Guid("8F618585-D66A-461A-B32B-B921D013270A")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, Guid("8F618585-D66A-461A-B32B-B921D013270A")]
     public interface _cptTimeSurveyErrs : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short)0x40), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("3B7C48EE-3E6D-411E-A52A-EC19CF7E15A0"), TypeLibType((short)0x10d0)]
+    [ComImport, Guid("3B7C48EE-3E6D-411E-A52A-EC19CF7E15A0"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyObj
     {
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -258,7 +258,7 @@ namespace ConceptComTimeSurvey
         void ResetSurveyID();
     }
 
-    [Guid("AA5F3EA2-7496-4930-A871-4BA2394D6366"), ComImport, TypeLibType((short)0x10d0)]
+    [Guid("AA5F3EA2-7496-4930-A871-4BA2394D6366"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyQty
     {
         [DispId(0x6003000a), MethodImpl(MethodImplOptions.InternalCall)]

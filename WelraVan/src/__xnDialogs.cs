@@ -4,9 +4,9 @@ using System.Runtime.CompilerServices;
 namespace WelraVan
 {
 	[ComImport]
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("A3D5FDFB-55DD-4853-9255-EA1FE91A2A75")]
-	[TypeLibType((short)4240)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface __xnDialogs
 	{
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

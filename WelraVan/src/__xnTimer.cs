@@ -4,8 +4,8 @@ using System.Runtime.CompilerServices;
 namespace WelraVan
 {
 	[ComImport]
-	[TypeLibType((short)4240)]
-	[InterfaceType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("FB61A321-851B-4378-9EDF-F3CBEDCA4339")]
 	public interface __xnTimer
 	{

@@ -7,7 +7,7 @@ namespace WelraVan
     
     [ComImport]
     [Guid("EE3B666A-9738-4BE0-8954-044D472C8087")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnConvert
     {
         // Methods

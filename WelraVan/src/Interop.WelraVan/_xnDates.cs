@@ -7,7 +7,7 @@ namespace WelraVan
     
     [ComImport]
     [Guid("D0821DB3-74C5-431F-8961-479B28B36757")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnDates
     {
         // Methods

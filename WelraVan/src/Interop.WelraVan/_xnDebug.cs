@@ -7,7 +7,7 @@ namespace WelraVan
     
     [ComImport]
     [Guid("A1D2A1E4-3F2B-4156-A9F0-693F6E052D58")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnDebug
     {
         // Methods

@@ -8,7 +8,7 @@ namespace WelraVan
     
     [ComImport]
     [Guid("25CF7923-7041-4C95-A645-97EC07A94F4F")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnDialogs
     {
         // Property accessors

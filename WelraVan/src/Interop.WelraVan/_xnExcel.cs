@@ -7,7 +7,7 @@ namespace WelraVan
     
     [ComImport]
     [Guid("36BB653A-EF99-49A1-891D-6B6C58BF31FB")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnExcel
     {
         // Methods
