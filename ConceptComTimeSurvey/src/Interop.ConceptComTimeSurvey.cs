@@ -46,9 +46,7 @@ namespace ConceptComTimeSurvey
                     this.Init();
                 }
                 __cptTimeSurveyQty_SinkHelper helper = new __cptTimeSurveyQty_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangeRilRightDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -93,12 +91,8 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            IConnectionPoint ppCP = null;
-            Guid riid = new Guid(new byte[] { 
-                214, 0x13, 0x80, 0x1c, 0x3b, 40, 198, 70, 150, 0x87, 0x81, 0x7c, 0xab, 0xd7, 0x16, 160
-             });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            Guid riid = typeof(__cptTimeSurveyQty).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -115,11 +109,11 @@ namespace ConceptComTimeSurvey
                     {
                         do
                         {
-                            __cptTimeSurveyQty_SinkHelper obj2 = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((obj2.m_ChangeRilRightDelegate != null) && obj2.m_ChangeRilRightDelegate.Equals(handler))
+                            __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if ((helper.m_ChangeRilRightDelegate != null) && helper.m_ChangeRilRightDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(obj2.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);

@@ -102,13 +102,10 @@ namespace WelraVan
 	
 		private void Init()
 		{
-			IConnectionPoint tmp;
-			Guid _uuid = new Guid(new Byte[] { 0xFB,0xFD,0xD5,0xA3,0xDD,0x55,0x53,0x48,0x92,0x55,0xEA,0x1F,0xE9,0x1A,0x2A,0x75 });
+			Guid _uuid = typeof(__xnDialogs).GUID;
 
-			tmp = null;
-			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint)tmp;
-			m_aEventSinkHelpers = new System.Collections.ArrayList();
+			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out m_ConnectionPoint);
+			m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_WMCommand(__xnDialogs_WMCommandEventHandler handler)
@@ -118,9 +115,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_WMCommandDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -132,10 +127,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
 
@@ -161,9 +155,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_InitDialogDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -175,10 +167,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
 
@@ -204,9 +195,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_FileChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -218,10 +207,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
 
@@ -247,9 +235,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_FolderChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -261,10 +247,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
 
@@ -290,9 +275,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_DialogOKDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -304,10 +287,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
 
@@ -333,9 +315,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_TypeChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -347,10 +327,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
 
@@ -376,9 +355,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_DialogCloseDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -390,10 +367,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
 

@@ -36,13 +36,10 @@ namespace WelraVan
 	
 		private void Init()
 		{
-			IConnectionPoint tmp;
-			Guid _uuid = new Guid(new Byte[] { 0x21,0xA3,0x61,0xFB,0x1B,0x85,0x78,0x43,0x9E,0xDF,0xF3,0xCB,0xED,0xCA,0x43,0x39 });
+			Guid _uuid = typeof(__xnTimer).GUID;
 
-			tmp = null;
-			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint)tmp;
-			m_aEventSinkHelpers = new System.Collections.ArrayList();
+			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out m_ConnectionPoint);
+			m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_OnTimer(__xnTimer_OnTimerEventHandler handler)
@@ -52,9 +49,7 @@ namespace WelraVan
 				if (m_ConnectionPoint == null) Init();
 
 				__xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_OnTimerDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -66,10 +61,9 @@ namespace WelraVan
 			{
 				if (m_aEventSinkHelpers == null) return;
 
-				int index = 0;
 				int count = m_aEventSinkHelpers.Count;
 
-				for (index = 0; index < count; index++)
+				for (int index = 0; index < count; index++)
 				{
 					__xnTimer_SinkHelper helper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[index];
 
